@@ -58,7 +58,7 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 		/// <summary>
 		/// Default table used when TableName is not set on the attribute.
 		/// </summary>
-		private string table = "Meow.FR.Rincevent.Display.Subliminal.ModuleSettings";
+		private string table = "Meow.FR.Rincevent.Display.Subliminal.Configuration.ModuleSettings";
 
 		public GlobalizedCategoryAttribute()
 		{

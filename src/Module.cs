@@ -154,7 +154,7 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 		/// </summary>
 		public void ShowPrec()
 		{
-			if (_index - 2 < 0)
+			if (_content == null || _index - 2 < 0)
 				return;
 
 			ShowElement(_content.Elements[_index - 2]);
