@@ -66,7 +66,7 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 			_miniWindow.Show();
 			_miniWindow.Update();
 
-			if (_timer != null)
+			if (_timer != null && _content != null)
 			{
 				_timer.Enabled = true;
 			}
@@ -142,7 +142,7 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 
 			ShowElement(_content.Elements[_index++]);
 
-			if (_timer != null)
+			if (_timer != null && _content != null)
 			{
 				_timer.Enabled = true;
 			}

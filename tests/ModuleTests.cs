@@ -93,10 +93,14 @@ namespace Meow.FR.Rincevent.Display.Subliminal.Tests
 		{
 			_settings.SwitchTimer = 10;
 			_module.Start();
-			_module.Show(Content("a", "b", "c"));
+			_module.Show(Content("a", "b", "c", null));
 			Pump(5000);
 			Assert.Equal(1, _done);
 			Assert.Equal(string.Empty, Window.lblContent.Text);
+			_module.Show(Content((string)null));
+			_done = 0;
+			Pump(200);
+			Assert.Equal(0, _done);
 		}
 
 		[Fact]
