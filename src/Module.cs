@@ -105,7 +105,7 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 
 		public override void BossShow()
 		{
-			if (_timer != null)
+			if (_timer != null && _content != null && _miniWindow != null)
 			{
 				_timer.Enabled = true;
 			}

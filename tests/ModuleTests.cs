@@ -118,10 +118,17 @@ namespace Meow.FR.Rincevent.Display.Subliminal.Tests
 			Assert.True(Window.Visible);
 			Pump(5000);
 			Assert.Equal(1, _done);
+			_done = 0;
+			_module.BossShow();
+			Pump(200);
+			Assert.Equal(0, _done);
 
+			_module.Show(Content("c"));
 			Subliminal window = Window;
 			_module.Stop();
 			Assert.True(window.IsDisposed);
+			_module.BossShow();
+			Pump(200);
 		}
 
 		[Fact]
