@@ -157,8 +157,7 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 			if (_content == null || _index - 2 < 0)
 				return;
 
-			ShowElement(_content.Elements[_index - 2]);
-			_index--;
+			ShowElement(_content.Elements[--_index - 1]);
 		}
 	}
 }

@@ -79,6 +79,8 @@ namespace Meow.FR.Rincevent.Display.Subliminal.Tests
 			_module.ShowNext(EventArgs.Empty);
 			_module.ShowPrec();
 			Assert.Equal("b", Window.lblContent.Text);
+			_module.ShowPrec();
+			Assert.Equal("b", Window.lblContent.Text);
 
 			_module.ShowNext(EventArgs.Empty);
 			_module.ShowNext(EventArgs.Empty);
