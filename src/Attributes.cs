@@ -76,12 +76,10 @@ namespace Meow.FR.Rincevent.Display.Subliminal
 		}
 
 		/// <summary>
-		/// The base call's result is discarded; the lookup uses this assembly and the configured
-		/// table, creating a new manager on each call.
+		/// The lookup uses this assembly and the configured table, creating a new manager on each call.
 		/// </summary>
 		protected override string GetLocalizedString(string value)
 		{
-			base.GetLocalizedString(value);
 			ResourceManager manager = new ResourceManager(this.table, Assembly.GetExecutingAssembly());
 
 			try
